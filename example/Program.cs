@@ -67,7 +67,78 @@ namespace Dorneto.Example
             bool withCreate = point.ActivateEpoch("2026-12", 1);
             Console.WriteLine($"epoch 2026-12 activated without createMissing {withoutCreate}, with {withCreate}; document epochs {doc.GetEpochCount()}");
 
+            DornetoLines lines = DornetoServer.Create<DornetoLines>();
+            Console.WriteLine($"all lines: {Lines((DornetoObjects)lines.GetLineList())}");
+            Console.WriteLine($"lines with code Z*: {Lines((DornetoObjects)lines.GetLineList(codFlt: "Z*"))}; in the window 3500000 5800000 to 3500200 5800300: {Lines((DornetoObjects)lines.GetLineList(yLu: 3500000.0, xLu: 5800000.0, yRo: 3500200.0, xRo: 5800300.0))}");
+            DornetoLine first = (DornetoLine)((DornetoObjects)lines.GetLineList()).get__Item(0);
+            Console.WriteLine($"first line: {Vertices(first, true)}, closed {first.IsClosed()}");
+
+            DornetoMSystems mSystems = DornetoServer.Create<DornetoMSystems>();
+            DornetoHSystems hSystems = DornetoServer.Create<DornetoHSystems>();
+            Console.WriteLine($"map systems {Names((DornetoNames)mSystems.get_Names("*"))}: by id 2 {Found(mSystems.GetById(2))}, by meridian 15 {Found(mSystems.GetByBMeridian(15))}, by meridian 12 {Found(mSystems.GetByBMeridian(12))}; height systems {Names((DornetoNames)hSystems.get_Names("*"))}");
+
+            DornetoAreas areas = DornetoServer.Create<DornetoAreas>();
+            DornetoArea triangle = Area("1001", "1002", "1003");
+            Console.WriteLine($"area of 1001 1002 1003 added {areas.Add(triangle)} as {triangle.GetOrgName()}, RechneFlaeche {triangle.RechneFlaeche((short)GeoFlTyp.geoFlTypGK)}");
+            DornetoArea strip = Area("1001", "1002");
+            Console.WriteLine($"area of 1001 1002 added {areas.Add(strip)} as {strip.GetOrgName()}, RechneFlaeche {strip.RechneFlaeche((short)GeoFlTyp.geoFlTypGK)}");
+            Console.WriteLine($"rename F2 to Strip: {areas.Rename("F2", "Strip")}");
+            DornetoNames areaNames = (DornetoNames)areas.get_Names();
+            areas.BerechneFlaeche(areaNames);
+            Console.WriteLine($"areas {Names(areaNames)}, BerechneFlaeche over them: status of F1 {triangle.GetStatus()}, of Strip {strip.GetStatus()}");
+
+            DornetoKvzKSections sections = DornetoServer.Create<DornetoKvzKSections>();
+            DornetoNames fill = DornetoServer.Create<DornetoNames>();
+            fill.Add("1001");
+            fill.Add("1002");
+            bool filled = sections.AutoFillKvz("Boundary", true, (short)GeoKvzFlag.geoKvzRepl, fill);
+            DornetoNames more = DornetoServer.Create<DornetoNames>();
+            more.Add("1003");
+            bool added2 = sections.AutoFillKvz("Boundary", false, (short)GeoKvzFlag.geoKvzAdd, more);
+            DornetoKvzKSection boundary = (DornetoKvzKSection)sections.get_Item("Boundary");
+            Console.WriteLine($"KVZ (IsNothing {DornetoServer.Create<DornetoKvz>().IsNothing()}): AutoFillKvz Boundary with 1001 1002 {filled}, again with geoKvzAdd and 1003 {added2}; sections {Names((DornetoNames)sections.GetHeadLineGroups())} with {boundary.GetPointCount()} points");
+            string extra = "3001";
+            bool inserted = boundary.InsertPointAt(0, ref extra);
+            int count = boundary.GetPointCount();
+            Console.WriteLine($"point 3001 inserted at 0 {inserted} ({count} points), removed {boundary.RemovePointAt(0)} ({boundary.GetPointCount()} points)");
+
             File.Delete(copy);
+        }
+
+        private static DornetoArea Area(params string[] pointNames)
+        {
+            DornetoArea area = DornetoServer.Create<DornetoArea>();
+            foreach (string name in pointNames)
+            {
+                string pointName = name;
+                area.Add(ref pointName);
+            }
+            return area;
+        }
+
+        private static string Found(object system) => system == null ? "none" : $"found (IsNothing {((DornetoMSystem)system).IsNothing()})";
+
+        private static string Lines(DornetoObjects lines)
+        {
+            var list = new List<string>();
+            for (int i = 0; lines.get__Item(i) != null; i++)
+            {
+                list.Add(Vertices((DornetoLine)lines.get__Item(i), false));
+            }
+            return list.Count + " (" + string.Join("; ", list) + ")";
+        }
+
+        private static string Vertices(DornetoLine line, bool coordinates)
+        {
+            var list = new List<string>();
+            string nam = "";
+            double y = 0, x = 0, h = 0;
+            short flag = 0;
+            for (int i = 0; line.GetPointAt(i, ref nam, ref y, ref x, ref h, ref flag); i++)
+            {
+                list.Add(coordinates ? $"{nam} {y}/{x}/{h}" : nam);
+            }
+            return string.Join(coordinates ? ", " : "-", list);
         }
 
         private static string Names(DornetoNames names)

@@ -25,6 +25,10 @@ namespace Dorneto
 
         internal readonly List<StandInLine> Lines = new List<StandInLine>();
 
+        internal readonly List<StandInArea> Areas = new List<StandInArea>();
+
+        internal readonly List<StandInKvzKSection> Sections = new List<StandInKvzKSection>();
+
         /// <summary>
         /// The GUIDs of the points deleted from this document.
         /// </summary>
@@ -184,6 +188,21 @@ namespace Dorneto
     }
 
     /// <summary>
+    /// A part of the active document; doc is null when no document is open.
+    /// </summary>
+    internal abstract class StandInDocPart
+    {
+        protected readonly StandInDoc doc;
+
+        protected StandInDocPart(StandInDoc doc)
+        {
+            this.doc = doc;
+        }
+
+        public bool IsNothing() => doc == null;
+    }
+
+    /// <summary>
     /// One view a document; docs is null when no document is open.
     /// </summary>
     internal sealed class StandInViews : DornetoViews
@@ -208,17 +227,12 @@ namespace Dorneto
         }
     }
 
-    internal sealed class StandInView : DornetoView
+    internal sealed class StandInView : StandInDocPart, DornetoView
     {
-        private readonly StandInDoc doc;
-
-        internal StandInView(StandInDoc doc)
+        internal StandInView(StandInDoc doc) : base(doc)
         {
-            this.doc = doc;
         }
 
         public void Activate() => doc.Activate();
-
-        public bool IsNothing() => doc == null;
     }
 }

@@ -6,15 +6,12 @@ using System.Linq;
 namespace Dorneto
 {
     /// <summary>
-    /// The points of a document; doc is null when no document is open.
+    /// The points of a document.
     /// </summary>
-    internal sealed class StandInPoints : DornetoPoints
+    internal sealed class StandInPoints : StandInDocPart, DornetoPoints
     {
-        private readonly StandInDoc doc;
-
-        internal StandInPoints(StandInDoc doc)
+        internal StandInPoints(StandInDoc doc) : base(doc)
         {
-            this.doc = doc;
         }
 
         /// <summary>
@@ -70,8 +67,6 @@ namespace Dorneto
         public object Create(object Name) => new StandInPoint(doc, DornetoServer.Given(Name) ? (string)Name : "");
 
         public bool Exist(object Item) => get__Item(Item) != null;
-
-        public bool IsNothing() => doc == null;
 
         public object CreateNames() => new StandInNames();
 
