@@ -28,14 +28,8 @@ namespace Dorneto
             remove => Provider.Modified -= value;
         }
 
-        private _IAPMgrReactEvents_Event Provider
-        {
-            get
-            {
-                Type type = typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-                return provider ??= (_IAPMgrReactEvents_Event)Activator.CreateInstance(type, this);
-            }
-        }
+        private _IAPMgrReactEvents_Event Provider => provider ??= (_IAPMgrReactEvents_Event)Activator.CreateInstance(
+            typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, this);
 
         internal void Fire(GeoPMReactFlag flag, string name)
         {
