@@ -96,29 +96,9 @@ namespace Dorneto
         {
         }
 
-        public bool PointChangeCode(string nam, string cod)
-        {
-            StandInPoint point = Find(nam);
-            if (point == null)
-            {
-                return false;
-            }
-            point.SetCode(cod);
-            Changed(GeoPMReactFlag.geoPMRChg, point);
-            return true;
-        }
+        public bool PointChangeCode(string nam, string cod) => ChangePoint(nam, point => point.SetCode(cod));
 
-        public bool PointChangeMessCode(string nam, string mCod)
-        {
-            StandInPoint point = Find(nam);
-            if (point == null)
-            {
-                return false;
-            }
-            point.MessCode = mCod;
-            Changed(GeoPMReactFlag.geoPMRChg, point);
-            return true;
-        }
+        public bool PointChangeMessCode(string nam, string mCod) => ChangePoint(nam, point => point.MessCode = mCod);
 
         public object GetReactor() => doc.Reactor;
 
@@ -132,14 +112,7 @@ namespace Dorneto
         public bool ChangeParams(object iPkt, bool WriteProt)
         {
             var changed = (StandInPoint)iPkt;
-            StandInPoint point = Find(changed.Name);
-            if (point == null)
-            {
-                return false;
-            }
-            point.Copy(changed);
-            Changed(GeoPMReactFlag.geoPMRChg, point);
-            return true;
+            return ChangePoint(changed.Name, point => point.Copy(changed));
         }
 
         public object GetReactorGuid() => doc.ReactorGuid;
@@ -166,6 +139,21 @@ namespace Dorneto
                 all &= job(item);
             }
             return all;
+        }
+
+        /// <summary>
+        /// Changes the stored point of that name and reports it; false when there is none.
+        /// </summary>
+        private bool ChangePoint(string name, Action<StandInPoint> change)
+        {
+            StandInPoint point = Find(name);
+            if (point == null)
+            {
+                return false;
+            }
+            change(point);
+            Changed(GeoPMReactFlag.geoPMRChg, point);
+            return true;
         }
 
         private void Changed(GeoPMReactFlag flag, StandInPoint point)
