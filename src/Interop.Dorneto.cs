@@ -160,10 +160,20 @@ namespace Dorneto {
         }
         
         /// <summary>
-        /// Dispose only suppresses finalization; it neither unadvises the sinks nor releases the
-        /// connection point, so handlers stay connected until each is removed.
+        /// Dispose unadvises every sink still attached and releases the connection point, as
+        /// removing the last handler does, then suppresses finalization.
         /// </summary>
         public void Dispose() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IAPMgrReactEvents_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -91,6 +91,19 @@ namespace Dorneto.Tests
             Assert.Empty(received);
         }
 
+        [Fact]
+        public void DisposeWithHandlersAttachedUnadvisesThem()
+        {
+            Type providerType = typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            var provider = (_IAPMgrReactEvents_Event)Activator.CreateInstance(providerType, points.GetReactor());
+            provider.Modified += Handler("a");
+            provider.Modified += Handler("b");
+            // Releasing the connection point is not supported on this OS; Unadvise came first.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)provider).Dispose());
+            AddPoint("P1");
+            Assert.Empty(received);
+        }
+
         /// <summary>
         /// A connection point that notifies the sink before Advise returns.
         /// </summary>
