@@ -71,6 +71,14 @@ namespace Dorneto
             return key is string text ? items.FirstOrDefault(item => name(item) == text) : null;
         }
 
+        /// <summary>
+        /// The names of the items whose name matches the filter.
+        /// </summary>
+        internal static StandInNames Names<T>(IEnumerable<T> items, Func<T, string> name, object filter)
+        {
+            return new StandInNames(items.Select(name).Where(text => Matches(text, filter)));
+        }
+
         internal static bool IsNumber(object value)
         {
             TypeCode code = Type.GetTypeCode(value?.GetType());

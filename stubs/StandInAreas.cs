@@ -91,7 +91,7 @@ namespace Dorneto
         {
         }
 
-        public object get_Names(object filter) => new StandInNames(doc.Areas.Where(area => DornetoServer.Matches(area.Name, filter)).Select(area => area.Name));
+        public object get_Names(object filter) => DornetoServer.Names(doc.Areas, area => area.Name, filter);
 
         public void set_Names(object filter, object p1)
         {

@@ -27,7 +27,7 @@ namespace Dorneto
         {
         }
 
-        public object get_Names(object filter) => new StandInNames(doc.Sections.Where(section => DornetoServer.Matches(section.Name, filter)).Select(section => section.Name));
+        public object get_Names(object filter) => DornetoServer.Names(doc.Sections, section => section.Name, filter);
 
         public void set_Names(object filter, object p1)
         {

@@ -61,7 +61,7 @@ namespace Dorneto
         {
         }
 
-        public object get_Names(object filter) => new StandInNames(Systems.Where(system => DornetoServer.Matches(system.Name, filter)).Select(system => system.Name));
+        public object get_Names(object filter) => DornetoServer.Names(Systems, system => system.Name, filter);
 
         public void set_Names(object filter, object p1)
         {
