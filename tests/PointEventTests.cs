@@ -31,6 +31,15 @@ namespace Dorneto.Tests
             return (flag, nam) => received.Add($"{id} {(GeoPMReactFlag)flag} {nam}");
         }
 
+        /// <summary>
+        /// A provider of its own over the container, as the runtime creates one.
+        /// </summary>
+        private static _IAPMgrReactEvents_Event NewProvider(object container)
+        {
+            Type providerType = typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            return (_IAPMgrReactEvents_Event)Activator.CreateInstance(providerType, container);
+        }
+
         private void AddPoint(string name)
         {
             Assert.True(points.Add(points.Create(name)));
@@ -85,8 +94,7 @@ namespace Dorneto.Tests
         [Fact]
         public void NotificationDuringAdviseIsDropped()
         {
-            Type providerType = typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            var provider = (_IAPMgrReactEvents_Event)Activator.CreateInstance(providerType, new CallsSinkInAdvise());
+            _IAPMgrReactEvents_Event provider = NewProvider(new CallsSinkInAdvise());
             provider.Modified += Handler("a");
             Assert.Empty(received);
         }
@@ -94,8 +102,7 @@ namespace Dorneto.Tests
         [Fact]
         public void DisposeWithHandlersAttachedUnadvisesThem()
         {
-            Type providerType = typeof(_IAPMgrReactEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            var provider = (_IAPMgrReactEvents_Event)Activator.CreateInstance(providerType, points.GetReactor());
+            _IAPMgrReactEvents_Event provider = NewProvider(points.GetReactor());
             provider.Modified += Handler("a");
             provider.Modified += Handler("b");
             // Releasing the connection point is not supported on this OS; Unadvise came first.
