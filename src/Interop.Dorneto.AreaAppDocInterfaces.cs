@@ -5,6 +5,47 @@ namespace Dorneto
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// Dispatch-only interface, so every call is late-bound through IDispatch::Invoke by DispId.
+    /// The method order here has no effect on the calls, but the DispIds must match the COM server.
+    /// </summary>
+    [Guid("F9A07756-343B-450D-90CF-A11429A25C6B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IFlMgr
+    {
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(2)]
+        bool IsNothing();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool Add([In, MarshalAs(UnmanagedType.IDispatch)] object iFl);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool Change([MarshalAs(UnmanagedType.IDispatch), In] object iFl);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(5)]
+        bool Delete([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool Rename([In, MarshalAs(UnmanagedType.BStr)] string oldName, [MarshalAs(UnmanagedType.BStr), In] string newName);
+        /// <summary>
+        /// Recalculates areas for the given collection of names. It returns nothing, so a failure
+        /// can only show up as a COM exception.
+        /// </summary>
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void BerechneFlaeche([MarshalAs(UnmanagedType.IDispatch)] object Names);
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0), SpecialName]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get__Item([MarshalAs(UnmanagedType.Struct), In] object Item);
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName]
+        void set__Item([In, MarshalAs(UnmanagedType.Struct)] object Item, [In, MarshalAs(UnmanagedType.IDispatch)] object p1);
+        /// <summary>
+        /// Takes a single optional filter, unlike the eight filters the point manager uses.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), SpecialName, DispId(9)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_Names([In, Optional, MarshalAs(UnmanagedType.Struct)] object filter);
+        /// <summary>
+        /// Restricted setter sharing DispId 9 with get_Names; p1 is the value being assigned.
+        /// </summary>
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(9), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void set_Names([Optional, In, MarshalAs(UnmanagedType.Struct)] object filter, [In, MarshalAs(UnmanagedType.IDispatch)] object p1);
+    }
+
+    /// <summary>
     /// Dual attribute values: InterfaceType 2 makes this a dispatch-only interface, so every call
     /// goes through IDispatch::Invoke by DispId, not by vtable slot. Member order here does not
     /// matter, but each DispId must match the server's type library exactly. TypeLibType 0x1000
