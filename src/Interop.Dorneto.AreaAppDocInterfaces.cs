@@ -46,12 +46,11 @@ namespace Dorneto
     }
 
     /// <summary>
-    /// Dual attribute values: InterfaceType 2 makes this a dispatch-only interface, so every call
+    /// InterfaceIsIDispatch makes this a dispatch-only interface, so every call
     /// goes through IDispatch::Invoke by DispId, not by vtable slot. Member order here does not
-    /// matter, but each DispId must match the server's type library exactly. TypeLibType 0x1000
-    /// marks it dispatchable.
+    /// matter, but each DispId must match the server's type library exactly.
     /// </summary>
-    [ComImport, Guid("5461479D-84EB-48D2-BFE8-14CCEEEF08EC"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("5461479D-84EB-48D2-BFE8-14CCEEEF08EC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IFlaeche
     {
         /// <summary>
@@ -71,10 +70,10 @@ namespace Dorneto
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
         void set__Item([MarshalAs(UnmanagedType.Struct)] object Item, [MarshalAs(UnmanagedType.BStr)] string p1);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library; it remains callable
+        /// FHidden marks this member hidden in the type library; it remains callable
         /// through its DispId.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(5)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(5)]
         bool IsNothing();
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -141,7 +140,7 @@ namespace Dorneto
     /// Also dispatch-only; DispIds start at 9, so the lower ids of this server's object are not
     /// exposed here.
     /// </summary>
-    [Guid("28BDA3B7-3362-4207-9C13-C86E50DB7A8D"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("28BDA3B7-3362-4207-9C13-C86E50DB7A8D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDornetoApp
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)]
@@ -152,7 +151,7 @@ namespace Dorneto
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Quit();
-        [TypeLibFunc((short) 0x40), DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool IsNothing();
         /// <summary>
         /// The result arrives as a late-bound IDispatch object; cast or use dynamic to reach its
@@ -181,7 +180,7 @@ namespace Dorneto
     /// Document interface; every call is dispatched by DispId, so the hex and decimal ids must stay
     /// as the server defines them.
     /// </summary>
-    [ComImport, Guid("33583E55-1A48-11D2-A028-0000E8A206FF"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("33583E55-1A48-11D2-A028-0000E8A206FF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDornetoDoc
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1a)]
@@ -194,7 +193,7 @@ namespace Dorneto
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1c)]
         void SaveAs([In, MarshalAs(UnmanagedType.Struct), Optional] object fileName);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x1d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1d)]
         bool IsNothing();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(30)]
         bool IsActive();
@@ -282,7 +281,7 @@ namespace Dorneto
     /// <summary>
     /// Document manager; dispatch-only like the others.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("764013B0-DE70-11D5-BE24-0050BAAAC8BB"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("764013B0-DE70-11D5-BE24-0050BAAAC8BB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDornetoDocMgr
     {
         /// <summary>
@@ -300,7 +299,7 @@ namespace Dorneto
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void CloseAll([Optional, In, MarshalAs(UnmanagedType.Struct)] object saveChanges);
-        [TypeLibFunc((short) 0x40), DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool IsNothing();
         /// <summary>
         /// Default member (DispId 0) returning a document as IDispatch, keyed by a VARIANT.
@@ -311,10 +310,10 @@ namespace Dorneto
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         object get__Item([In, MarshalAs(UnmanagedType.Struct)] object Item);
         /// <summary>
-        /// TypeLibFunc 1 marks the setter restricted, so scripting clients cannot see it even
+        /// FRestricted marks the setter restricted, so scripting clients cannot see it even
         /// though it is declared here.
         /// </summary>
-        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short) 1)]
+        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void set__Item([In, MarshalAs(UnmanagedType.Struct)] object Item, [MarshalAs(UnmanagedType.IDispatch), In] object p1);
         /// <summary>
         /// Unlike Add, which returns a short, Create returns the document object itself.

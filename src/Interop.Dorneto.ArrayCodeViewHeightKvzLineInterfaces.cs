@@ -26,10 +26,10 @@ namespace Dorneto
         [DispId(5), PreserveSig]
         bool Insert(int index, [MarshalAs(UnmanagedType.BStr)] string Name);
         /// <summary>
-        /// TypeLibFunc(0x40) hides IsNothing from object browsers; it stays callable through DispId
+        /// FHidden hides IsNothing from object browsers; it stays callable through DispId
         /// 6 like any other member.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(6), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6), PreserveSig]
         bool IsNothing();
         /// <summary>
         /// get__Item and set__Item share DispId 0, the IDispatch default member, so late-bound
@@ -58,7 +58,7 @@ namespace Dorneto
         void DeleteAll();
         [DispId(5), PreserveSig]
         bool Insert([In] int index, [MarshalAs(UnmanagedType.IDispatch), In] object obj);
-        [TypeLibFunc(0x40), DispId(6), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6), PreserveSig]
         bool IsNothing();
         [DispId(0), SpecialName, PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -83,7 +83,7 @@ namespace Dorneto
         int NaUL();
         [DispId(4), PreserveSig]
         double NaD();
-        [TypeLibFunc(0x40), DispId(5), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(5), PreserveSig]
         bool IsNothing();
     }
 
@@ -92,14 +92,14 @@ namespace Dorneto
     {
         [DispId(3), PreserveSig]
         void Activate();
-        [TypeLibFunc(0x40), DispId(4), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4), PreserveSig]
         bool IsNothing();
     }
 
     [Guid("0C894608-CF80-11d5-BE0A-0050BAAAC8BB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDornetoViewMgr
     {
-        [DispId(2), TypeLibFunc(0x40), PreserveSig]
+        [DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden), PreserveSig]
         bool IsNothing();
         /// <summary>
         /// The key is marshalled as a VARIANT (UnmanagedType.Struct), so the same member accepts
@@ -109,18 +109,18 @@ namespace Dorneto
         [DispId(0), SpecialName, PreserveSig]
         object get__Item([MarshalAs(UnmanagedType.Struct), In] object Item);
         /// <summary>
-        /// TypeLibFunc(1) marks this setter as restricted in the type library, so script clients
+        /// FRestricted marks this setter as restricted in the type library, so script clients
         /// see only the getter; calling it from .NET still dispatches through DispId 0 with the
         /// same key object.
         /// </summary>
-        [TypeLibFunc(1), SpecialName, DispId(0), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName, DispId(0), PreserveSig]
         void set__Item([MarshalAs(UnmanagedType.Struct), In] object Item, [MarshalAs(UnmanagedType.IDispatch), In] object p1);
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("6675C756-7DDF-4792-ABE7-E10D85803AD5"), ComImport]
     public interface IHSMgr
     {
-        [DispId(2), TypeLibFunc(0x40), PreserveSig]
+        [DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden), PreserveSig]
         bool IsNothing();
         [DispId(3), PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -128,7 +128,7 @@ namespace Dorneto
         [SpecialName, DispId(0), PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get__Item([MarshalAs(UnmanagedType.Struct)] object Item);
-        [SpecialName, DispId(0), TypeLibFunc(1), PreserveSig]
+        [SpecialName, DispId(0), TypeLibFunc(TypeLibFuncFlags.FRestricted), PreserveSig]
         void set__Item([MarshalAs(UnmanagedType.Struct)] object Item, [MarshalAs(UnmanagedType.IDispatch)] object p1);
         /// <summary>
         /// Names takes a VARIANT filter and returns a dispatch object; the declaration fixes
@@ -137,28 +137,28 @@ namespace Dorneto
         [DispId(5), SpecialName, PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_Names([MarshalAs(UnmanagedType.Struct)] object filter);
-        [DispId(5), SpecialName, TypeLibFunc(1), PreserveSig]
+        [DispId(5), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), PreserveSig]
         void set_Names([MarshalAs(UnmanagedType.Struct)] object filter, [MarshalAs(UnmanagedType.IDispatch)] object p1);
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("45AF050B-61FD-4982-82E9-7B68FE5D961A"), ComImport]
     public interface IHSystem
     {
-        [TypeLibFunc(0x40), DispId(3), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3), PreserveSig]
         bool IsNothing();
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("BCFC3DBE-F9ED-43a6-8FAC-98ECCE8993D3"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IKvz
     {
-        [TypeLibFunc(0x40), DispId(1), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1), PreserveSig]
         bool IsNothing();
     }
 
     [Guid("42841C36-D9A7-4cbc-B05E-63BC1D2218BC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IKvzKSection
     {
-        [TypeLibFunc(0x40), DispId(1), PreserveSig]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1), PreserveSig]
         bool IsNothing();
         /// <summary>
         /// The point name is passed by reference as a BSTR, so the application may write a
@@ -179,17 +179,17 @@ namespace Dorneto
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, Guid("CE03494E-C56C-4907-976D-A348ACAC2DFE")]
     public interface IKvzKSections
     {
-        [DispId(1), TypeLibFunc(0x40), PreserveSig]
+        [DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden), PreserveSig]
         bool IsNothing();
         [DispId(3), SpecialName, PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_Item([MarshalAs(UnmanagedType.Struct)] object Item);
-        [SpecialName, TypeLibFunc(1), DispId(3), PreserveSig]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(3), PreserveSig]
         void set_Item([MarshalAs(UnmanagedType.Struct)] object Item, [MarshalAs(UnmanagedType.IDispatch)] object p1);
         [SpecialName, DispId(4), PreserveSig]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_Names([MarshalAs(UnmanagedType.Struct)] object filter);
-        [SpecialName, DispId(4), TypeLibFunc(1), PreserveSig]
+        [SpecialName, DispId(4), TypeLibFunc(TypeLibFuncFlags.FRestricted), PreserveSig]
         void set_Names([MarshalAs(UnmanagedType.Struct)] object filter, [MarshalAs(UnmanagedType.IDispatch)] object p1);
         /// <summary>
         /// Name is Optional; when omitted, interop passes a missing-value VARIANT rather than null.

@@ -5,12 +5,12 @@ namespace Dorneto {
   
   /// <summary>
   /// The GUID is the CLSID the runtime passes to COM activation when this class is instantiated.
-  /// Changing it breaks creation, and TypeLibType 2 marks the coclass as creatable.
+  /// Changing it breaks creation, and FCanCreate marks the coclass as creatable.
   /// ClassInterfaceType.None means members are reached only through the implemented interfaces. The
   /// extern bodies are supplied by the runtime and forward to the COM object.
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.GuidAttribute("33583E53-1A48-11D2-A028-0000E8A206FF")]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class DornetoDocClass : IDornetoDoc, DornetoDoc {
@@ -37,12 +37,12 @@ namespace Dorneto {
     public virtual extern void SaveAs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object fileName);
     
     /// <summary>
-    /// TypeLibFunc 64 flags this member as hidden in the type library, so browsers omit it. It
+    /// FHidden flags this member as hidden in the type library, so browsers omit it. It
     /// remains callable.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(29)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     public virtual extern bool IsNothing();
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -181,7 +181,7 @@ namespace Dorneto {
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("D56ED3D8-C77E-11D5-BE00-0050BAAAC8BB")]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class DornetoDocsClass : IDornetoDocMgr, DornetoDocs {
     /// <summary>
@@ -214,7 +214,7 @@ namespace Dorneto {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(7)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     public virtual extern bool IsNothing();
     
     /// <summary>
@@ -228,12 +228,12 @@ namespace Dorneto {
     public virtual extern object get__Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item);
     
     /// <summary>
-    /// The setter shares dispatch id 0 with the getter. TypeLibFunc 0x1 marks it as restricted,
+    /// The setter shares dispatch id 0 with the getter. FRestricted marks it as restricted,
     /// which hides it from scripting clients.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(0)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     [System.Runtime.CompilerServices.SpecialName()]
     public virtual extern void set__Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p1);
     
@@ -265,12 +265,12 @@ namespace Dorneto {
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.GuidAttribute("B3DB156A-41B7-48E5-AEA4-8A0BAFC7EFED")]
   public class DornetoHSystemClass : IHSystem, DornetoHSystem {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(3)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     public virtual extern bool IsNothing();
   }
 
@@ -281,10 +281,10 @@ namespace Dorneto {
   [System.Runtime.InteropServices.GuidAttribute("866D5DC5-47C0-4560-98EF-9B377B6E2E03")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   public class DornetoHSystemsClass : IHSMgr, DornetoHSystems {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.InteropServices.DispIdAttribute(2)]
     public virtual extern bool IsNothing();
     
@@ -308,7 +308,7 @@ namespace Dorneto {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(0)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     [System.Runtime.CompilerServices.SpecialName()]
     public virtual extern void set__Item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p1);
     
@@ -324,7 +324,7 @@ namespace Dorneto {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(5)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     [System.Runtime.CompilerServices.SpecialName()]
     public virtual extern void set_Names([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object filter, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p1);
   }
@@ -335,10 +335,10 @@ namespace Dorneto {
   [System.Runtime.InteropServices.GuidAttribute("DBEDF411-1C03-4E50-A8BD-C4A011C77B83")]
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   public class DornetoKvzClass : IKvz, DornetoKvz {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern bool IsNothing();
   }
@@ -348,12 +348,12 @@ namespace Dorneto {
   /// index and return bool success flags.
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.GuidAttribute("F410FDB1-3116-4E4E-BB1D-A5C40FAF68FE")]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class DornetoKvzKSectionClass : IKvzKSection, DornetoKvzKSection {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern bool IsNothing();
     
@@ -395,11 +395,11 @@ namespace Dorneto {
   /// </summary>
   [System.Runtime.InteropServices.GuidAttribute("9EB5D3BE-FED2-45EF-8260-8798D04B0D20")]
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class DornetoKvzKSectionsClass : IKvzKSections, DornetoKvzKSections {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern bool IsNothing();
     
@@ -414,7 +414,7 @@ namespace Dorneto {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(3)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     [System.Runtime.CompilerServices.SpecialName()]
     public virtual extern void set_Item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p1);
     
@@ -426,7 +426,7 @@ namespace Dorneto {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(4)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     [System.Runtime.CompilerServices.SpecialName()]
     public virtual extern void set_Names([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object filter, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p1);
     
