@@ -20,11 +20,11 @@ namespace Dorneto {
         /// </summary>
         public int m_dwCookie;
         
-        public void Modified(int a, string b) {
+        public void Modified(int flag, string nam) {
             // The delegate is set only after Advise returns, so a notification arriving in between
             // finds it null and is dropped instead of throwing.
             if ((this.m_ModifiedDelegate != null)) {
-                this.m_ModifiedDelegate(a, b);
+                this.m_ModifiedDelegate(flag, nam);
             }
         }
         
@@ -73,11 +73,7 @@ namespace Dorneto {
                         205,
                         107,
                         80});
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint[] aPoints = new System.Runtime.InteropServices.ComTypes.IConnectionPoint[1];
-            // FindConnectionPoint fills the first element of a one-element array through its out
-            // parameter; the cast on the next line does not change the object.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref _tmpIID, out aPoints[0]);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(aPoints[0]));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref _tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -94,12 +90,10 @@ namespace Dorneto {
                         Init();
                     }
                     _IAPMgrReactEvents_SinkHelper eventSinkHelper = new _IAPMgrReactEvents_SinkHelper();
-                    int cookie = 0;
                     // Advise happens before the helper is stored, so if it throws, nothing is
                     // added to the list and no cookie is recorded; the delegate is assigned only
                     // afterwards, which is harmless since the sink checks it for null.
-                    this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                    eventSinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                     eventSinkHelper.m_ModifiedDelegate = value;
                     // One sink helper, and thus one separate Advise cookie, is kept per added
                     // handler, so each handler can be detached on its own.
